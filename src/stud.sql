@@ -1,0 +1,1 @@
+create table stud (sname text, [add] text, city text);
