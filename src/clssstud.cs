@@ -14,12 +14,19 @@ public class StudentRepository
         // Without a column list, the three values fill stud's columns in table order, so the table
         // must have exactly three insertable columns in that order.
         cmd = new SqlCommand("insert into stud values(@sname,@add,@city)", con);
-        // A null property here is sent as a missing parameter, not as DBNull, so the insert fails.
         cmd.Parameters.AddWithValue("@sname", p.sname);
         cmd.Parameters.AddWithValue("@add", p.add);
         cmd.Parameters.AddWithValue("@city", p.city);
-        cmd.ExecuteNonQuery();
-        con.Close();
+        foreach (IDataParameter parameter in cmd.Parameters)
+            parameter.Value ??= System.DBNull.Value;
+        try
+        {
+            cmd.ExecuteNonQuery();
+        }
+        finally
+        {
+            con.Close();
+        }
     }
 }
 /// <summary>
