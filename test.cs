@@ -9,7 +9,7 @@ Query(File.ReadAllText("src/stud.sql"));
 
 var p = new property { sname = "Ann", add = "1 High St", city = "Leeds" };
 p.insert(p);
-int passed = Query("select group_concat(sname || [add] || city) from stud") is "Ann1 High StLeeds" ? 1 : 0;
+int passed = Query("select group_concat(sname || '|' || [add] || '|' || city) from stud") is "Ann|1 High St|Leeds" ? 1 : 0;
 
 var q = new property { sname = "Bob", add = "2 Low Rd" };
 q.insert(q);
